@@ -19,9 +19,6 @@ public class Xinqinggenghuan : MonoBehaviour {
 
     // Use this for initialization
     void Start () {
-        // This first call overwrites the saved mood with 1 before it is read, so the value read
-        // below is always 1 and the picture is always reset to this one.
-        Kaixin();
         if (PlayerPrefs.GetInt("xinqing") == 1)
         {
             Kaixin();
