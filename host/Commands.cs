@@ -67,6 +67,11 @@ public static class Commands
             return;
         }
         MethodInfo method = type.GetMethod(parts[1], argument.HasValue ? new[] { typeof(int) } : Type.EmptyTypes);
+        if (method == null)
+        {
+            Engine.Out.WriteLine("no method " + handler);
+            return;
+        }
         try { method.Invoke(instance, argument.HasValue ? new object[] { argument.Value } : null); }
         catch (TargetInvocationException e) { Engine.LogException(e.InnerException); }
     }

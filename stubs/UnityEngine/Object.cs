@@ -72,8 +72,6 @@ namespace UnityEngine
         internal bool active = true;
         internal bool isAsset;
 
-        public GameObject() : this("New Game Object") { }
-
         public GameObject(string name) : this(name, Engine.assetMode)
         {
             if (!isAsset) Engine.roots.Add(this);
@@ -201,7 +199,6 @@ namespace UnityEngine
 
         public Vector3 localPosition { get { return local; } set { local = value; } }
         public Vector3 localScale { get { return scale; } set { scale = value; } }
-        public int childCount { get { return children.Count; } }
 
         public Vector3 lossyScale
         {

@@ -53,7 +53,7 @@ namespace UnityEngine
         public AddComponentMenu(string menuName) { }
     }
 
-    public enum KeyCode { None = 0, Escape = 27, Space = 32, Return = 13 }
+    public enum KeyCode { None = 0, Escape = 27 }
 
     public static class Time
     {
