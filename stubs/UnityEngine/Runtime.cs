@@ -134,8 +134,6 @@ namespace UnityEngine
             Data.strings.Remove(key);
         }
 
-        public static void DeleteAll() { store = new Store(); }
-
         public static void Save() { File.WriteAllText(FilePath, JsonSerializer.Serialize(Data)); }
     }
 
