@@ -166,7 +166,8 @@ namespace UnityEngine
         {
             get
             {
-                string path = Path.GetFullPath(Environment.GetEnvironmentVariable("PERSISTENT_DATA_PATH") ?? "save");
+                string named = Environment.GetEnvironmentVariable("PERSISTENT_DATA_PATH");
+                string path = Path.GetFullPath(string.IsNullOrEmpty(named) ? "save" : named);
                 Directory.CreateDirectory(path);
                 return path;
             }
