@@ -59,7 +59,8 @@ public static class Commands
         MonoBehaviour instance = null;
         foreach (GameObject root in Engine.Roots)
         {
-            instance = instance ?? Array.Find(root.GetComponentsInChildren<MonoBehaviour>(), s => s.GetType() == type);
+            instance = Array.Find(root.GetComponentsInChildren<MonoBehaviour>(), s => s.GetType() == type);
+            if (instance != null) break;
         }
         if (instance == null)
         {

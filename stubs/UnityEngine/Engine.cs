@@ -86,7 +86,7 @@ namespace UnityEngine
         {
             foreach (Component c in new List<Component>(target.components))
             {
-                if (c is MonoBehaviour mb && FindMethod(mb.GetType(), "OnMouseDown") != null) Call(mb, "OnMouseDown");
+                if (c is MonoBehaviour mb) Call(mb, "OnMouseDown");
             }
         }
 
@@ -167,7 +167,6 @@ namespace UnityEngine
             foreach (GameObject root in new List<GameObject>(roots)) DestroyNow(root);
             scenes.Clear();
             resources.Clear();
-            roots.Clear();
             pendingDestroy.Clear();
             loads.Clear();
             coroutines.Clear();
