@@ -682,7 +682,6 @@ public class GameController : MonoBehaviour
 				MusicSprite.instence.Shibai();
 			}
 			//游戏重玩
-			MusicSprite.instence.Shibai();
 			myState = State.lost;
 		}
 
@@ -1242,7 +1241,7 @@ public class GameController : MonoBehaviour
 								Shenglishuo2();
 
 							}
-							else if(tileController.AllTileInRightPlace() && shengyuBushu >40 && shengyuBushu <= 130)
+							else if(tileController.AllTileInRightPlace() && shengyuBushu >= 40 && shengyuBushu < 130)
 							{
 
 								Jiangpin();
@@ -1326,7 +1325,11 @@ public class GameController : MonoBehaviour
 	void Shenglickxs()
 	{
 		MusicSprite.instence.Shenglitishi ();
-		Shenglishuo ();
+		// Modes 18 and 19 are the daily challenge, whose win line Shenglishuo2 has already set.
+		if(wanfa < 18)
+		{
+			Shenglishuo ();
+		}
 
 		youwins.SetActive (true);
 		// Brings back the dim overlay behind the win panel. It was made fully transparent when the
@@ -1400,6 +1403,7 @@ public class GameController : MonoBehaviour
 		{
 
 			name1.renderer.material.color = new Color(1f , 1f, 1f, 0.5176471f);
+			name1.transform.position = new Vector3(name1.transform.position.x,name1.transform.position.y,name1.transform.position.z+0.01f);
 			name1 = null;
 		}
 

@@ -44,6 +44,12 @@ public class Gradient : BaseVertexEffect
             }
 
             float uiElementHeight = topY - bottomY;
+            // A flat element has nothing to blend over: every vertex sits at bottomY and gets the
+            // bottom colour.
+            if (uiElementHeight == 0f)
+            {
+                uiElementHeight = 1f;
+            }
 
             for (i = 0; i < count; i++)
             {

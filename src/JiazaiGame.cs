@@ -47,7 +47,7 @@ public class JiazaiGame : MonoBehaviour {
 		
 		while (op.progress < 0.9f)
 		{
-			toProgress = (int)op.progress * 100;
+			toProgress = (int)(op.progress * 100);
 			SetLoadingPercentage(displayProgress);
 			yield return new WaitForEndOfFrame();
 		}

@@ -82,14 +82,14 @@ public class MenuGame : MonoBehaviour
         string minute = System.DateTime.Now.Minute.ToString();
         int IntHour = int.Parse(hour);
         int IntMinute = int.Parse(minute);
-        int sum = IntHour * 60 + IntMinute;
-        // Throws FormatException if "Hour" or "Minute" was never saved, because GetString then
-        // returns an empty string.
-        int hour2 = int.Parse(PlayerPrefs.GetString("Hour"));
-        int minute2 = int.Parse(PlayerPrefs.GetString("Minute"));
-        int sum2 = hour2 * 60 + minute2;
-        // The gap uses only the time of day, in minutes. Days are ignored and Abs folds a wrap
-        // past midnight. For example, 23:50 to 00:10 gives |10 - 1430| = 1420 minutes, not 20.
+        // Minutes counted from the saved day number ("Day"), so a wrap past midnight or whole days
+        // away are counted in full. For example, 23:50 to 00:10 the next day gives 20 minutes.
+        int sum = (int)(System.DateTime.Today.Ticks / TimeSpan.TicksPerDay) * 1440 + IntHour * 60 + IntMinute;
+        // On the first launch "Hour", "Minute" and "Day" were never saved, so they read as 0 and
+        // the gap is long enough to fill the stamina.
+        int hour2; int.TryParse(PlayerPrefs.GetString("Hour"), out hour2);
+        int minute2; int.TryParse(PlayerPrefs.GetString("Minute"), out minute2);
+        int sum2 = PlayerPrefs.GetInt("Day") * 1440 + hour2 * 60 + minute2;
         int last = Mathf.Abs(sum - sum2);
         // One point of stamina per whole 5 minutes away. For example, 23 minutes adds 4. The
         // result is then clamped to 30.
@@ -160,6 +160,7 @@ public class MenuGame : MonoBehaviour
 
         PlayerPrefs.SetString("Hour",hour);
         PlayerPrefs.SetString("Minute",minute);
+        PlayerPrefs.SetInt("Day", (int)(System.DateTime.Today.Ticks / TimeSpan.TicksPerDay));
         // This write-then-read means the clamp further down only takes effect on the next frame.
         // The saved value can briefly exceed 30.
         PlayerPrefs.SetInt("tili",tili);

@@ -5,13 +5,13 @@ using Xunit;
 // Job 8: stamina regenerates 1 per 5 minutes up to 30; the unlimited bonus counts down and ends.
 public class StaminaTests : GameTest
 {
-    // Saves a last visit "minutes" ago (time of day only, as MenuGame compares it) and the stamina then.
+    // Saves a last visit "minutes" ago, as MenuGame writes it, and the stamina then.
     static void LastVisit(int minutes, int stamina)
     {
-        DateTime now = DateTime.Now;
-        DateTime then = now.Hour * 60 + now.Minute < minutes ? now.AddMinutes(minutes) : now.AddMinutes(-minutes);
+        DateTime then = DateTime.Now.AddMinutes(-minutes);
         PlayerPrefs.SetString("Hour", then.Hour.ToString("00"));
         PlayerPrefs.SetString("Minute", then.Minute.ToString());
+        PlayerPrefs.SetInt("Day", (int)(then.Date.Ticks / TimeSpan.TicksPerDay));
         PlayerPrefs.SetInt("tili", stamina);
         PlayerPrefs.SetInt("panduan", 1);
         PlayerPrefs.SetInt("diyiciwudi", 1);
@@ -45,6 +45,14 @@ public class StaminaTests : GameTest
     }
 
     [Fact]
+    public void AWholeDayAwayRefills()
+    {
+        LastVisit(24 * 60, 10);
+        Menu();
+        Assert.Equal(30, MenuGame.instence.tili);
+    }
+
+    [Fact]
     public void TheUnlimitedBonusCountsDownThenStaminaIsChargedAgain()
     {
         PlayerPrefs.SetInt("diyiciwudi", 1);
@@ -68,5 +76,7 @@ public class StaminaTests : GameTest
         Assert.Equal(0, Pref("panduan"));
         Assert.Equal(10, Pref("wudishijian"));
         Assert.Equal("09:59", MenuGame.instence.wudixianshi.text);
+        Assert.DoesNotContain(Printed("log"), line => line.StartsWith("Exception"));
+        Assert.Equal(30, Pref("tili"));
     }
 }
