@@ -45,7 +45,7 @@ public partial class StarSuoMenu : MonoBehaviour
           suo101, suo102, suo103, suo104, suo105, suo106, suo107, suo108, suo109, suo110, suo111, suo112, suo113, suo114;
 
     /// <summary>
-    /// Forty-two level fields of this type are declared here, star1 to star342, and 342 is 114 × 3.
+    /// Three star icons per level are declared here, star1 to star342, and 342 is 114 × 3.
     /// When levels are added, keep this count in step with the level buttons.
     /// </summary>
     Image star1, star2, star3, star4, star5, star6, star7, star8, star9, star10, star11, star12,

@@ -17,8 +17,8 @@ public partial class StarSuoMenu : MonoBehaviour
        
        // The total is rewritten every frame, even when it has not changed.
        PlayerPrefs.SetInt("maxStar", maxStar);
-        // This reads the level saved before line 65 overwrites it, so the goal shown lags the
-        // level field by one frame whenever the field changes.
+        // This reads the level saved before the SetInt below overwrites it, so the goal shown
+        // lags the level field by one frame whenever the field changes.
         int da = PlayerPrefs.GetInt("level");
         int star = 0;
 
@@ -84,8 +84,8 @@ public partial class StarSuoMenu : MonoBehaviour
         }
         else
         {
-            // This reads the value written at line 65, so it equals the level field. The level
-            // field must stay between 1 and guankashuliang.Length, or this throws
+            // This reads the value written just above, so it equals the level field. The level
+            // field must stay between 1 and guankashuliang.Count, or this throws
             // IndexOutOfRangeException.
             guanlalizi.transform.position = guankashuliang[PlayerPrefs.GetInt("level")-1].gameObject.transform.position;
         }
