@@ -101,10 +101,10 @@ public static class Commands
     public static string Board()
     {
         if (!GameController.instance) return "no board";
-        object tiles = typeof(GameController).GetField("tileController", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(GameController.instance);
-        if (tiles == null) return "no board";
-        var nodes = (IList)typeof(TileController).GetField("nodes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tiles);
-        Tile hidden = ((TileController)tiles).HideTile;
+        var tileController = (TileController)typeof(GameController).GetField("tileController", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(GameController.instance);
+        if (tileController == null) return "no board";
+        var nodes = (IList)typeof(TileController).GetField("nodes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tileController);
+        Tile hidden = tileController.HideTile;
         GridManager grid = GridManager.instance;
         var text = new StringBuilder();
         for (int row = grid.numOfRows - 1; row >= 0; row--)

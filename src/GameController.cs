@@ -84,8 +84,8 @@ public class GameController : MonoBehaviour
 	private TileController tileController;
 	//移动中的拼图
 	private Tile movingTile;
-	private Tile name1;
-	private Tile name2;
+	private Tile swapTile1;
+	private Tile swapTile2;
 	public Button qiangzhijiaohuan;
 	public Button xianshiyuantu;
 	//玩法1-5
@@ -104,7 +104,7 @@ public class GameController : MonoBehaviour
 	public GameObject shangpin22;
 	public GameObject shangpin33;
 
-	private Tile tile11;
+	private Tile tile0;
 	//道具个数显示
 	public Text jhdaojugs;
 	public Text bsdaojugs;
@@ -123,7 +123,6 @@ public class GameController : MonoBehaviour
 	public GameObject shuaxintupianlizi;
 	public Button jiaohuanan;
 	public GameObject shop;
-	bool usedianji;
 
 	public GameObject bushudaojubtn;
 	public GameObject miaoshudaojubtn;
@@ -217,8 +216,8 @@ public class GameController : MonoBehaviour
 		// Passing tile0 through the instant-move handler slides the hidden tile toward it with no
 		// animation and without using up a move. This only happens when tile0 lines up with the
 		// hidden tile in a row or a column.
-		tile11 = transform.Find ("tile0").GetComponent<Tile>();
-		OnTileHit2 (tile11);
+		tile0 = transform.Find ("tile0").GetComponent<Tile>();
+		OnTileHit2 (tile0);
 	}
 
 
@@ -377,10 +376,8 @@ public class GameController : MonoBehaviour
 			//随机次数
 			for (int i = 0; i < randCount; i++) 
 			{
-				//获取随机数，生成4个随机数据
-				int num = UnityEngine.Random.Range(0,4);
-				//移动图片
-				KeyMoveTile( num );
+				//获取随机数，生成4个随机数据，移动图片
+				KeyMoveTile( UnityEngine.Random.Range(0,4) );
 			}
 			
 			//先自下往上插入空方块
@@ -476,7 +473,7 @@ public class GameController : MonoBehaviour
 		//判断玩法
 		WanfaDaquan ();
 		//游戏可以玩和可移动状态
-		if((myState == State.playing||myState == State.moving)){
+		if(myState == State.playing||myState == State.moving){
 			// The time spent playing and the time left both advance only while playing or moving.
 			// Pause, the swap mode and the shop all freeze them.
 			mTime += Time.deltaTime;
@@ -488,7 +485,7 @@ public class GameController : MonoBehaviour
 
 		}
 		//游戏可以玩和可移动状态
-		if((myState == State.playing||myState == State.moving)){
+		if(myState == State.playing||myState == State.moving){
 			//记时器
 			shengyuTime -= Time.deltaTime;
 			
@@ -1399,12 +1396,12 @@ public class GameController : MonoBehaviour
 		zudang3.gameObject.SetActive (false);
 		MusicSprite.instence.PalyMusic ();
 		//释放方块
-		if(name1!=null)
+		if(swapTile1!=null)
 		{
 
-			name1.renderer.material.color = new Color(1f , 1f, 1f, 0.5176471f);
-			name1.transform.position = new Vector3(name1.transform.position.x,name1.transform.position.y,name1.transform.position.z+0.01f);
-			name1 = null;
+			swapTile1.renderer.material.color = new Color(1f , 1f, 1f, 0.5176471f);
+			swapTile1.transform.position = new Vector3(swapTile1.transform.position.x,swapTile1.transform.position.y,swapTile1.transform.position.z+0.01f);
+			swapTile1 = null;
 		}
 
 		xingxing.gameObject.SetActive (false);
@@ -1447,9 +1444,6 @@ public class GameController : MonoBehaviour
 			//判断图片移动
 			HideTileMove2( direction , targetNode );
 			
-		}
-		else
-		{
 		}
 	}
 
@@ -1534,7 +1528,7 @@ public class GameController : MonoBehaviour
 			//当前状态可玩和移动
 			myState = State.moving;
 			//执行 移动方向目标中心点的变化
-			movingTile.gameObject.MoveTo(tileController.HideTile.transform.position, 0.2f, 0f , global::EaseType.easeInBack);
+			movingTile.gameObject.MoveTo(tileController.HideTile.transform.position, 0.2f, 0f , EaseType.easeInBack);
 			//将移动图片的中心位置赋给空的方块的中心位置，解决移动后看起图片的中心位置不正确问题
 			tileController.HideTile.transform.position = movingTile.transform.position;
 			//递归移动直到到达目标方块
@@ -1591,40 +1585,40 @@ public class GameController : MonoBehaviour
 		if(myState == State.qzjiao)
 		{
 			//第一片拼图为空闲存放状态
-			if(name1 == null)
+			if(swapTile1 == null)
 			{
 				//赋值第一片拼图状态为1-15的方块的一个状态
-				name1 = _tile;
+				swapTile1 = _tile;
 				//拼图方块颜色物体
-				name1.renderer.material.color = new Color(1f , 0.5176471f, 0.5176471f, 0.5176471f);
+				swapTile1.renderer.material.color = new Color(1f , 0.5176471f, 0.5176471f, 0.5176471f);
 				//拼图的物体的坐标
-				name1.transform.position = new Vector3(name1.transform.position.x,name1.transform.position.y,name1.transform.position.z-0.01f);
+				swapTile1.transform.position = new Vector3(swapTile1.transform.position.x,swapTile1.transform.position.y,swapTile1.transform.position.z-0.01f);
 				//显示星星特效
 				xingxing.gameObject.SetActive (true);
 				//给星星特效也设置坐标
-				xingxing.transform.position = new Vector3(name1.transform.position.x,name1.transform.position.y,name1.transform.position.z-1f);
+				xingxing.transform.position = new Vector3(swapTile1.transform.position.x,swapTile1.transform.position.y,swapTile1.transform.position.z-1f);
 				//进行局部的缩放
-				xingxing.transform.localScale = new Vector3(name1.transform.localScale.x*10000f,name1.transform.localScale.y*10000f,name1.transform.localScale.z*10000f);
+				xingxing.transform.localScale = new Vector3(swapTile1.transform.localScale.x*10000f,swapTile1.transform.localScale.y*10000f,swapTile1.transform.localScale.z*10000f);
 				//播放音乐
 				MusicSprite.instence.Xuanzes ();
 			}
 			//第二片拼图为空闲存放状态
-			else if(name2 == null)
+			else if(swapTile2 == null)
 			{
 
 				//赋值第二片拼图状态为1-15的方块的一个状态
-				name2 = _tile;
+				swapTile2 = _tile;
 				
 				//拼图的物体的坐标
-				name2.transform.position = new Vector3(name2.transform.position.x,name2.transform.position.y,name2.transform.position.z-0.01f);
+				swapTile2.transform.position = new Vector3(swapTile2.transform.position.x,swapTile2.transform.position.y,swapTile2.transform.position.z-0.01f);
 				//获取第一片方块对应的节点
-				Node node_1  = tileController.GetNodeWithTile( name1 );
+				Node node_1  = tileController.GetNodeWithTile( swapTile1 );
 				//获取第二片方块对应的节点
-				Node node_2  = tileController.GetNodeWithTile( name2 );
+				Node node_2  = tileController.GetNodeWithTile( swapTile2 );
 				//两个交换
 				tileController.QexchangeTile(node_1 , node_2);
 				//第一个拼图的颜色
-				name1.renderer.material.color = new Color(1f , 1f, 1f, 0.5176471f);
+				swapTile1.renderer.material.color = new Color(1f , 1f, 1f, 0.5176471f);
 				//播放音乐
 				MusicSprite.instence.Jiaohuans ();
 				//关闭特效
@@ -1634,16 +1628,16 @@ public class GameController : MonoBehaviour
 				jiaohuanan.interactable = true;
 
 				//置换
-				name1.gameObject.MoveTo(name2.transform.position, 1f, 0f , global::EaseType.easeInBounce);
-				name2.gameObject.MoveTo(name1.transform.position, 1f, 0f , global::EaseType.easeInBounce);
+				swapTile1.gameObject.MoveTo(swapTile2.transform.position, 1f, 0f , EaseType.easeInBounce);
+				swapTile2.gameObject.MoveTo(swapTile1.transform.position, 1f, 0f , EaseType.easeInBounce);
 
-				// The coroutines keep their own references, so clearing name1 and name2 right
+				// The coroutines keep their own references, so clearing swapTile1 and swapTile2 right
 				// after is fine.
-				StartCoroutine (Huanyuanweizhi(name1));
-				StartCoroutine (Huanyuanweizhi(name2));
+				StartCoroutine (Huanyuanweizhi(swapTile1));
+				StartCoroutine (Huanyuanweizhi(swapTile2));
 				
-				name1 = null;
-				name2 = null;
+				swapTile1 = null;
+				swapTile2 = null;
 				//隐藏阻挡面板3
 				zudang3.gameObject.SetActive (false);
 				//游戏正在玩中状态
@@ -1661,11 +1655,11 @@ public class GameController : MonoBehaviour
 	/// Runs 1 s after a swap, when the bounce tween has ended, and moves the tile back by the 0.01
 	/// z offset it got when selected.
 	/// </summary>
-	IEnumerator Huanyuanweizhi(Tile name1)
+	IEnumerator Huanyuanweizhi(Tile _tile)
 	{
 		yield return new WaitForSeconds(1f);
 		//拼图的物体的坐标还原
-		name1.transform.position = new Vector3(name1.transform.position.x,name1.transform.position.y,name1.transform.position.z+0.01f);
+		_tile.transform.position = new Vector3(_tile.transform.position.x,_tile.transform.position.y,_tile.transform.position.z+0.01f);
 
 	}
 
@@ -1953,19 +1947,19 @@ public class GameController : MonoBehaviour
 	IEnumerator Shiyongbushu()
 	{
 		//创建预制件
-		GameObject jiangpin1 = Resources.Load<GameObject> ("shangpin/zengjiaxiaoguo");
-		GameObject jiangpin101 = Instantiate(jiangpin1) as GameObject;
+		GameObject yuzhi = Resources.Load<GameObject> ("shangpin/zengjiaxiaoguo");
+		GameObject yuzhi2 = Instantiate(yuzhi) as GameObject;
 		//根据预制件的位置进行赋上图片的坐标
-		jiangpin101.transform.parent = bushudaojubtn.transform;
-		jiangpin101.transform.position = bushudaojubtn.transform.position;
-		jiangpin101.transform.localScale = bushudaojubtn.transform.localScale;
+		yuzhi2.transform.parent = bushudaojubtn.transform;
+		yuzhi2.transform.position = bushudaojubtn.transform.position;
+		yuzhi2.transform.localScale = bushudaojubtn.transform.localScale;
 		//插值器的移动到目标道具牌子的位置
-		jiangpin101.MoveTo (mubiaodaojupaizi.transform.position, 1.1f, 0, global::EaseType.easeInBack);
+		yuzhi2.MoveTo (mubiaodaojupaizi.transform.position, 1.1f, 0, EaseType.easeInBack);
 		MusicSprite.instence.Ghoumaishangpinks ();
 		
 		yield return new WaitForSeconds(1.2f);
 		
-		Destroy (jiangpin101);
+		Destroy (yuzhi2);
 		yield return new WaitForSeconds(0.01f);
 		shengyuBushu+=5;
 		MusicSprite.instence.Tanchujm ();
@@ -1979,20 +1973,20 @@ public class GameController : MonoBehaviour
 	IEnumerator Shiyongmiaoshu()
 	{
 		//创建预制件
-		GameObject jiangpin1 = Resources.Load<GameObject> ("shangpin/zengjiaxiaoguo");
-		GameObject jiangpin101 = Instantiate(jiangpin1) as GameObject;
+		GameObject yuzhi = Resources.Load<GameObject> ("shangpin/zengjiaxiaoguo");
+		GameObject yuzhi2 = Instantiate(yuzhi) as GameObject;
 		//根据预制件的位置进行赋上图片的坐标
-		jiangpin101.transform.parent = miaoshudaojubtn.transform;
-		jiangpin101.transform.position = miaoshudaojubtn.transform.position;
-		jiangpin101.transform.localScale = bushudaojubtn.transform.localScale;
+		yuzhi2.transform.parent = miaoshudaojubtn.transform;
+		yuzhi2.transform.position = miaoshudaojubtn.transform.position;
+		yuzhi2.transform.localScale = bushudaojubtn.transform.localScale;
 		//插值器的移动到目标道具牌子的位置
-		jiangpin101.MoveTo (mubiaodaojupaizi.transform.position, 1.1f, 0, global::EaseType.easeOutCubic);
+		yuzhi2.MoveTo (mubiaodaojupaizi.transform.position, 1.1f, 0, EaseType.easeOutCubic);
 		MusicSprite.instence.Ghoumaishangpinks ();
 		
 		yield return new WaitForSeconds(1.2f);
 
 		
-		Destroy (jiangpin101);
+		Destroy (yuzhi2);
 		yield return new WaitForSeconds(0.01f);
 
 		shengyuTime+=20f;
@@ -2494,25 +2488,25 @@ public class GameController : MonoBehaviour
 	IEnumerator Maijiaohuan()
 	{
 		//创建预制件
-		GameObject jiangpin1 = Resources.Load<GameObject> ("shangpin/Image1");
-		GameObject jiangpin101 = Instantiate(jiangpin1) as GameObject;
+		GameObject yuzhi = Resources.Load<GameObject> ("shangpin/Image1");
+		GameObject yuzhi2 = Instantiate(yuzhi) as GameObject;
 		//根据预制件的位置进行赋上图片的坐标
-		jiangpin101.transform.parent = shangpin1.transform;
-		jiangpin101.transform.position = shangpin1.transform.position;
-		jiangpin101.transform.localScale = shangpin1.transform.localScale;
+		yuzhi2.transform.parent = shangpin1.transform;
+		yuzhi2.transform.position = shangpin1.transform.position;
+		yuzhi2.transform.localScale = shangpin1.transform.localScale;
 		//插值器的移动到商品位置
-		jiangpin101.MoveTo (shangpin11.transform.position, 1f, 0, global::EaseType.easeInBack);
-		jiangpin101.ScaleTo (new Vector3 (0.7f, 0.7f, 1f), 0.3f, 0, global::EaseType.linear);
+		yuzhi2.MoveTo (shangpin11.transform.position, 1f, 0, EaseType.easeInBack);
+		yuzhi2.ScaleTo (new Vector3 (0.7f, 0.7f, 1f), 0.3f, 0, EaseType.linear);
 		MusicSprite.instence.Ghoumaishangpinks ();
 		
 		yield return new WaitForSeconds(0.3f);
 		
-		jiangpin101.ScaleTo (new Vector3 (1f, 1f, 1f), 0.7f, 0, global::EaseType.linear);
+		yuzhi2.ScaleTo (new Vector3 (1f, 1f, 1f), 0.7f, 0, EaseType.linear);
 		
 		
 		yield return new WaitForSeconds(0.8f);
 		
-		Destroy (jiangpin101);
+		Destroy (yuzhi2);
 		yield return new WaitForSeconds(0.01f);
 		jh.Play ("czdhAnimation", 0, 0f);
 		// Update saves this new count to PlayerPrefs during the next frame.
@@ -2537,25 +2531,25 @@ public class GameController : MonoBehaviour
 	IEnumerator Maibushu()
 	{
 		//创建预制件
-		GameObject jiangpin1 = Resources.Load<GameObject> ("shangpin/Image2");
-		GameObject jiangpin101 = Instantiate(jiangpin1) as GameObject;
+		GameObject yuzhi = Resources.Load<GameObject> ("shangpin/Image2");
+		GameObject yuzhi2 = Instantiate(yuzhi) as GameObject;
 		//根据预制件的位置进行赋上图片的坐标
-		jiangpin101.transform.parent = shangpin2.transform;
-		jiangpin101.transform.position = shangpin2.transform.position;
-		jiangpin101.transform.localScale = shangpin2.transform.localScale;
+		yuzhi2.transform.parent = shangpin2.transform;
+		yuzhi2.transform.position = shangpin2.transform.position;
+		yuzhi2.transform.localScale = shangpin2.transform.localScale;
 		//插值器的移动到商品位置
-		jiangpin101.MoveTo (shangpin22.transform.position, 1f, 0, global::EaseType.easeInBack);
-		jiangpin101.ScaleTo (new Vector3 (0.7f, 0.7f, 1f), 0.3f, 0, global::EaseType.linear);
+		yuzhi2.MoveTo (shangpin22.transform.position, 1f, 0, EaseType.easeInBack);
+		yuzhi2.ScaleTo (new Vector3 (0.7f, 0.7f, 1f), 0.3f, 0, EaseType.linear);
 		MusicSprite.instence.Ghoumaishangpinks ();
 		
 		yield return new WaitForSeconds(0.3f);
 		
-		jiangpin101.ScaleTo (new Vector3 (1f, 1f, 1f), 0.7f, 0, global::EaseType.linear);
+		yuzhi2.ScaleTo (new Vector3 (1f, 1f, 1f), 0.7f, 0, EaseType.linear);
 		
 		
 		yield return new WaitForSeconds(0.8f);
 		
-		Destroy (jiangpin101);
+		Destroy (yuzhi2);
 		yield return new WaitForSeconds(0.01f);
 		bs.Play ("czdhAnimation", 0, 0f);
 		zjbsdaoju += 15;
@@ -2579,25 +2573,25 @@ public class GameController : MonoBehaviour
 	IEnumerator Maimiaoshu()
 	{
 		//创建预制件
-		GameObject jiangpin1 = Resources.Load<GameObject> ("shangpin/Image3");
-		GameObject jiangpin101 = Instantiate(jiangpin1) as GameObject;
+		GameObject yuzhi = Resources.Load<GameObject> ("shangpin/Image3");
+		GameObject yuzhi2 = Instantiate(yuzhi) as GameObject;
 		//根据预制件的位置进行赋上图片的坐标
-		jiangpin101.transform.parent = shangpin3.transform;
-		jiangpin101.transform.position = shangpin3.transform.position;
-		jiangpin101.transform.localScale = shangpin3.transform.localScale;
+		yuzhi2.transform.parent = shangpin3.transform;
+		yuzhi2.transform.position = shangpin3.transform.position;
+		yuzhi2.transform.localScale = shangpin3.transform.localScale;
 		//插值器的移动到商品位置
-		jiangpin101.MoveTo (shangpin33.transform.position, 1f, 0, global::EaseType.easeInBack);
-		jiangpin101.ScaleTo (new Vector3 (0.7f, 0.7f, 1f), 0.3f, 0, global::EaseType.linear);
+		yuzhi2.MoveTo (shangpin33.transform.position, 1f, 0, EaseType.easeInBack);
+		yuzhi2.ScaleTo (new Vector3 (0.7f, 0.7f, 1f), 0.3f, 0, EaseType.linear);
 		MusicSprite.instence.Ghoumaishangpinks ();
 		
 		yield return new WaitForSeconds(0.3f);
 		
-		jiangpin101.ScaleTo (new Vector3 (1f, 1f, 1f), 0.7f, 0, global::EaseType.linear);
+		yuzhi2.ScaleTo (new Vector3 (1f, 1f, 1f), 0.7f, 0, EaseType.linear);
 		
 		
 		yield return new WaitForSeconds(0.8f);
 		
-		Destroy (jiangpin101);
+		Destroy (yuzhi2);
 		yield return new WaitForSeconds(0.01f);
 		ms.Play ("czdhAnimation", 0, 0f);
 		zjmsdaoju += 15;

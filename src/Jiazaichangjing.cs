@@ -24,18 +24,18 @@ public class Jiazaichangjing : MonoBehaviour {
 	/// <summary>
 	///  画面渐变
 	/// </summary>
-	/// <returns>The background.</returns>
+	/// <returns>The fade coroutine.</returns>
 	public IEnumerator  jianbian(){
 		
-		float temp =0f;
+		float alpha =0f;
 		// Start fully transparent.
 		tupian.color = new Color(1,1,1,0);		
-		while(temp<1f){
+		while(alpha<1f){
 			// Alpha rises 0.3 per second, so the fade takes about 3.3 seconds before the
 			// one-second wait.
-			temp +=Time.deltaTime*0.3f;
+			alpha +=Time.deltaTime*0.3f;
 			
-			tupian.color= new Color(1,1,1,temp);
+			tupian.color= new Color(1,1,1,alpha);
 			yield return null;
 		}
 		

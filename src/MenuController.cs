@@ -109,7 +109,7 @@ public class MenuController : MonoBehaviour
             // The rename goes on the loaded prefab asset itself before cloning, so the clone
             // inherits the name the lookup above expects.
             objectImage.name = "MIG" + tu;
-            GameObject clone = (GameObject)Instantiate(objectImage);
+            GameObject clone = Instantiate(objectImage);
             clone.transform.parent = StarSuoMenu.instence.guankashuliang[tu - 1].transform;
             // Placed 1.5 units above the level button's world position, at 0.7 scale.
             clone.transform.position = new Vector3(StarSuoMenu.instence.guankashuliang[tu - 1].transform.position.x, StarSuoMenu.instence.guankashuliang[tu - 1].transform.position.y + 1.5f, StarSuoMenu.instence.guankashuliang[tu - 1].transform.position.z);
@@ -301,7 +301,6 @@ public class MenuController : MonoBehaviour
         // tiaozhancishu is the source of truth. It is saved every frame, so the reads below always
         // match it.
         PlayerPrefs.SetInt("tiaozhancishu",tiaozhancishu);
-        string day2 = DateTime.Now.Day.ToString();
         // The button is enabled while at least one attempt is left. At 0 it is disabled and shows
         // the come-back-tomorrow text.
         if (PlayerPrefs.GetInt("tiaozhancishu")>=1)
@@ -1859,7 +1858,7 @@ public class MenuController : MonoBehaviour
                 break;
             #endregion
 
-            // Unknown level numbers fall through with the previous settings left in place. The
+            // Unknown level numbers keep the previous settings in place. The
             // board is still rebuilt below.
             default:
                 break;
@@ -1908,7 +1907,7 @@ public class MenuController : MonoBehaviour
     IEnumerator Tilimiao30()
     {
         GameObject yuzhi = Resources.Load<GameObject>("tili/Image3");
-        GameObject yuzhi2 = (GameObject)Instantiate(yuzhi);
+        GameObject yuzhi2 = Instantiate(yuzhi);
         yuzhi2.transform.parent = tilichu.transform;
         yuzhi2.transform.position = tilichu.transform.position;
         yuzhi2.transform.localScale = tilichu.transform.localScale;
@@ -2339,10 +2338,9 @@ public class MenuController : MonoBehaviour
     public void Restart()
     {
         ReleaseLevel();
-        // The local variable hides the prefab field; the field is read through this.
-        GameObject gameControllerPrefab = Instantiate(this.gameControllerPrefab);
-        this.gameController = gameControllerPrefab.GetComponent<GameController>();
-        this.gameController.StartGame(new TileController(this.numberOfCR, this.numberOfCR, this.curPic));
+        GameObject gameControllerObj = Instantiate(gameControllerPrefab);
+        gameController = gameControllerObj.GetComponent<GameController>();
+        gameController.StartGame(new TileController(numberOfCR, numberOfCR, curPic));
         // Uses the static instance, which the new controller is expected to have set by now.
         GameController.instance.RandomTile(guanka);
     }

@@ -71,29 +71,26 @@ public class MenuGame : MonoBehaviour
         else
         {
             wudifenzhong = 10;
-            int a = 1;
-            PlayerPrefs.SetInt("diyiciwudi", a);
+            PlayerPrefs.SetInt("diyiciwudi", 1);
             PlayerPrefs.SetInt("wudishijian", wudifenzhong);
         }
         panduan = 0;
         buchongtili = transform.Find("LevelGameObj/BuChongTiLi").GetComponent<Transform>();
 
-        string hour = System.DateTime.Now.Hour.ToString();
-        string minute = System.DateTime.Now.Minute.ToString();
-        int IntHour = int.Parse(hour);
-        int IntMinute = int.Parse(minute);
+        int hour = System.DateTime.Now.Hour;
+        int minute = System.DateTime.Now.Minute;
         // Minutes counted from the saved day number ("Day"), so a wrap past midnight or whole days
         // away are counted in full. For example, 23:50 to 00:10 the next day gives 20 minutes.
-        int sum = (int)(System.DateTime.Today.Ticks / TimeSpan.TicksPerDay) * 1440 + IntHour * 60 + IntMinute;
+        int sum = (int)(System.DateTime.Today.Ticks / TimeSpan.TicksPerDay) * 1440 + hour * 60 + minute;
         // On the first launch "Hour", "Minute" and "Day" were never saved, so they read as 0 and
         // the gap is long enough to fill the stamina.
         int hour2; int.TryParse(PlayerPrefs.GetString("Hour"), out hour2);
         int minute2; int.TryParse(PlayerPrefs.GetString("Minute"), out minute2);
         int sum2 = PlayerPrefs.GetInt("Day") * 1440 + hour2 * 60 + minute2;
-        int last = Mathf.Abs(sum - sum2);
+        int minutesAway = Mathf.Abs(sum - sum2);
         // One point of stamina per whole 5 minutes away. For example, 23 minutes adds 4. The
         // result is then clamped to 30.
-        tili = PlayerPrefs.GetInt("tili") + last / 5;  
+        tili = PlayerPrefs.GetInt("tili") + minutesAway / 5;  
         if(tili > 30)
         {
             tili = 30;
@@ -230,8 +227,8 @@ public class MenuGame : MonoBehaviour
         PlayerPrefs.SetString("miaoshu2", miao);
         jishis.text = PlayerPrefs.GetString("fenzhongshu2") + ":" + PlayerPrefs.GetString("miaoshu2") + "后+1";
 
-        // The match works on the formatted text. Exactly 00:00 is needed, and because jishi2 is
-        // truncated to an int, that display persists for about one second.
+        // The match works on the formatted text. Exactly 00:00 is needed; jishi2 is reset in the
+        // same frame, so the next count starts again from 5:00.
         if (PlayerPrefs.GetString("fenzhongshu2") == "00" && PlayerPrefs.GetString("miaoshu2") == "00")
         {
                 jishi2 = 0;
@@ -321,10 +318,6 @@ public class MenuGame : MonoBehaviour
         if (PlayerPrefs.GetInt("panduan") == 1)
         {
             tili -= 5;
-        }
-        else
-        {
-            tili = tili;
         }
     }
 

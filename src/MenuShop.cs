@@ -43,8 +43,7 @@ public 	static MenuShop instence;
 		// lose it.
 		if (PlayerPrefs.GetInt ("diyicizs") == 0) {
 			Diyicizengsong();
-			int diyicizs = 1;
-			PlayerPrefs.SetInt ("diyicizs",diyicizs);
+			PlayerPrefs.SetInt ("diyicizs",1);
 			print ("第一次");
 		}
 	}
@@ -69,22 +68,22 @@ public 	static MenuShop instence;
 		qzjiaohuandaoju.text = PlayerPrefs.GetInt ("jhdaoju").ToString();
 		zengjiabushudaoju.text = PlayerPrefs.GetInt ("zjbsdaoju").ToString();
 		zengjiamiaoshudaoju.text = PlayerPrefs.GetInt ("zjmsdaoju").ToString();
-		foreach (Transform obj in zujianaaaa.transform) {
+		foreach (Transform child in zujianaaaa) {
 			// Only children whose world y lies in [-19, 17) are shown; everything else is hidden
 			// each frame, so scrolled-off level buttons stay inactive. The levelSuo1..9 lock
 			// objects and "Image" are left alone so their own active state is never overwritten
 			// here.
-			if (obj.transform.position.y >= -19f && obj.transform.position.y < 17) {
-				if (obj.name != "levelSuo1" && obj.name != "levelSuo2" && obj.name != "levelSuo3" && 
-					obj.name != "levelSuo4" && obj.name != "levelSuo5" && obj.name != "levelSuo6" && 
-					obj.name != "levelSuo7" && obj.name != "levelSuo8" && obj.name != "levelSuo9" && obj.name != "Image") {
-					obj.gameObject.SetActive(true);
+			if (child.position.y >= -19f && child.position.y < 17) {
+				if (child.name != "levelSuo1" && child.name != "levelSuo2" && child.name != "levelSuo3" && 
+					child.name != "levelSuo4" && child.name != "levelSuo5" && child.name != "levelSuo6" && 
+					child.name != "levelSuo7" && child.name != "levelSuo8" && child.name != "levelSuo9" && child.name != "Image") {
+					child.gameObject.SetActive(true);
 				}
 			}else {
-				if (obj.name != "levelSuo1" && obj.name != "levelSuo2" && obj.name != "levelSuo3" && 
-					obj.name != "levelSuo4" && obj.name != "levelSuo5" && obj.name != "levelSuo6" && 
-					obj.name != "levelSuo7" && obj.name != "levelSuo8" && obj.name != "levelSuo9" && obj.name != "Image") {		
-					obj.gameObject.SetActive(false);
+				if (child.name != "levelSuo1" && child.name != "levelSuo2" && child.name != "levelSuo3" && 
+					child.name != "levelSuo4" && child.name != "levelSuo5" && child.name != "levelSuo6" && 
+					child.name != "levelSuo7" && child.name != "levelSuo8" && child.name != "levelSuo9" && child.name != "Image") {		
+					child.gameObject.SetActive(false);
 				}
 			}
 	    }
@@ -165,7 +164,6 @@ public 	static MenuShop instence;
 			StarSuoMenu.instence.Jiesuotwo9();
 		}
  }
-	//发成钱前禁用商店按钮
 	private void Keyidianji(){
 		jiaohuandj.enabled = true;
 		bushudj.enabled = true;
@@ -174,6 +172,7 @@ public 	static MenuShop instence;
 		wuxian10.enabled =true;
 		wuxian30.enabled = true;
 	}
+	//发成钱前禁用商店按钮
 	private void Bukeyidianji(){
 		jiaohuandj.enabled = false;
 		bushudj.enabled = false;
@@ -266,7 +265,8 @@ public 	static MenuShop instence;
    } 
 
    /// <summary>
-   /// The 10-minute invincibility grant; the method name's number does not match the minute count.
+   /// The 15-minute invincibility grant, through MenuGame.Wudi10fenzhong, whose name's number does not
+   /// match the minute count.
    /// </summary>
    public void Wudi15(){
 		MenuGame.instence.Wudi10fenzhong ();

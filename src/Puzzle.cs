@@ -86,13 +86,12 @@ public class GridManager : MonoBehaviour
     }
 
     //输入【X行X列】，计算【cellCenter】
-    public Vector3 GetCellCenter(int _numOfRows, int _numOfColumns)
+    public Vector3 GetCellCenter(int _row, int _col)
     {
-        // The arguments are a row index and a column index, not counts. Row 0, column 0 gives
-        // Origin plus half a cell on each axis.
+        // Row 0, column 0 gives Origin plus half a cell on each axis.
         Vector3 pos = new Vector3(CellSize / 2, CellSize / 2, 0);//考虑偏移量
 
-        pos += new Vector3(_numOfColumns * CellSize, _numOfRows * CellSize, 0);//加多偏移量
+        pos += new Vector3(_col * CellSize, _row * CellSize, 0);//加多偏移量
 
         return Origin + pos;
     }
@@ -134,7 +133,7 @@ public class GridManager : MonoBehaviour
     {
         // Row 0 at the bottom matches texture v = 0 at the bottom. So index 5 in a 3x3 grid
         // samples from offset (2/3, 1/3).
-        return new Vector2((float)GetCol(_index) / (float)numOfColumns, (float)GetRow(_index) / (float)numOfRows);
+        return new Vector2((float)GetCol(_index) / numOfColumns, (float)GetRow(_index) / numOfRows);
     }
     //Tile贴图缩放量
     public Vector2 GetCellMatScale()
@@ -391,17 +390,17 @@ public class TileController
 
         // The distance is 1 only for orthogonal neighbours. A diagonal gives about 1.414, and the
         // same node gives 0.
-        float l = Mathf.Sqrt(Mathf.Pow(_node1.Row - _node2.Row, 2) + Mathf.Pow(_node1.Col - _node2.Col, 2));
+        float distance = Mathf.Sqrt(Mathf.Pow(_node1.Row - _node2.Row, 2) + Mathf.Pow(_node1.Col - _node2.Col, 2));
 
-        if (!Mathf.Approximately(l, 1))
+        if (!Mathf.Approximately(distance, 1))
         {
             return false;
         }
 
         // Only node references change. ResetTilesPos must run for the tiles to move on screen.
-        Tile tmepTile = _node1.tile;
+        Tile tempTile = _node1.tile;
         _node1.tile = _node2.tile;
-        _node2.tile = tmepTile;
+        _node2.tile = tempTile;
 
         return true;
     }
@@ -410,9 +409,9 @@ public class TileController
     public void QexchangeTile(Node node1, Node node2)
     {
         // There is no null or adjacency check, so any two nodes are swapped.
-        Tile tmepTile = node1.tile;
+        Tile tempTile = node1.tile;
         node1.tile = node2.tile;
-        node2.tile = tmepTile;
+        node2.tile = tempTile;
     }
 
     //根据目标tile，找到tile号的node

@@ -771,25 +771,14 @@ public partial class StarSuoMenu : MonoBehaviour
         star342 = transform.Find("huamian/menuState/shenmi/level114/start342").GetComponent<Image>();
 
         //将锁住的按钮关掉
-        levelSuo1.interactable = true;
-        // Only the last assignment takes effect, so each group lock button leaves Start
-        // non-interactable.
         levelSuo1.interactable = false;
-        levelSuo2.interactable = true;
         levelSuo2.interactable = false;
-        levelSuo3.interactable = true;
         levelSuo3.interactable = false;
-        levelSuo4.interactable = true;
         levelSuo4.interactable = false;
-        levelSuo5.interactable = true;
         levelSuo5.interactable = false;
-        levelSuo6.interactable = true;
         levelSuo6.interactable = false;
-        levelSuo7.interactable = true;
         levelSuo7.interactable = false;
-        levelSuo8.interactable = true;
         levelSuo8.interactable = false;
-        levelSuo9.interactable = true;
         levelSuo9.interactable = false;
 
         // This text object lives under MenuGame, outside the scrolled container, so it does not

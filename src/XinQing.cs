@@ -57,8 +57,7 @@ public class XinQing : MonoBehaviour {
         xinqing1.GetComponent<ParticleSystem>().Play();
         chuangkou.SetActive(false);
         zudang.SetActive(false);
-        int a = 1;
-        PlayerPrefs.SetInt("changjing2",a);
+        PlayerPrefs.SetInt("changjing2", 1);
 
     }
 
@@ -69,8 +68,7 @@ public class XinQing : MonoBehaviour {
         xinqing2.GetComponent<ParticleSystem>().Play();
         chuangkou.SetActive(false);
         zudang.SetActive(false);
-        int a = 2;
-        PlayerPrefs.SetInt("changjing2", a);
+        PlayerPrefs.SetInt("changjing2", 2);
     }
 
     public void XinQing3()
@@ -79,8 +77,7 @@ public class XinQing : MonoBehaviour {
         xinqing2.SetActive(false);
         chuangkou.SetActive(false);
         zudang.SetActive(false);
-        int a = 3;
-        PlayerPrefs.SetInt("changjing2", a);
+        PlayerPrefs.SetInt("changjing2", 3);
     }
 
 
